@@ -33,9 +33,7 @@ namespace VerticalFontMaker {
 			// Собираем пиксельные данные из изображения
 			Image sourceImage = Image.FromFile(openFileDialog.FileName);
 			Bitmap bitmap = new Bitmap(sourceImage);
-			// The folder is dropped, so the file is written to the current working directory, not
-			// beside the image.
-			string outputFile = Path.GetFileNameWithoutExtension(openFileDialog.FileName) + ".txt";
+			string outputFile = Path.ChangeExtension(openFileDialog.FileName, ".txt");
 			using (StreamWriter writer = new StreamWriter(outputFile)) {
 				// Строим символы данной ширины
 				for (int x = 0; x < bitmap.Width; ) {
@@ -73,7 +71,11 @@ namespace VerticalFontMaker {
 			}
 
 			// Отображаем результат
-			Process.Start(outputFile);
+			if (Environment.OSVersion.Platform == PlatformID.Unix) {
+				Process.Start("xdg-open", "\"" + outputFile + "\"");
+			} else {
+				Process.Start(outputFile);
+			}
 		}
 	}
 }

@@ -31,9 +31,16 @@ namespace VerticalFontMaker {
 			}
 
 			// Собираем пиксельные данные из изображения
-			Image sourceImage = Image.FromFile(openFileDialog.FileName);
-			Bitmap bitmap = new Bitmap(sourceImage);
+			Bitmap bitmap;
+			using (Image sourceImage = Image.FromFile(openFileDialog.FileName)) {
+				if (sourceImage.Height < height * 8) {
+					MessageBox.Show(string.Format("The image is {0} pixels tall, less than the symbol height of {1} pixels.", sourceImage.Height, height * 8));
+					return;
+				}
+				bitmap = new Bitmap(sourceImage);
+			}
 			string outputFile = Path.ChangeExtension(openFileDialog.FileName, ".txt");
+			using (bitmap)
 			using (StreamWriter writer = new StreamWriter(outputFile)) {
 				// Строим символы данной ширины
 				for (int x = 0; x < bitmap.Width; ) {
@@ -50,8 +57,7 @@ namespace VerticalFontMaker {
 							for (int i = 0; i < 8; i++) {
 								// Only opaque pure white (ARGB -1) counts as empty, so transparent
 								// or near-white pixels set bits. Bit 0 is the top pixel of each
-								// 8-row band. GetPixel throws if the image is shorter than height
-								// * 8.
+								// 8-row band.
 								if (bitmap.GetPixel(x + xx, yy * 8 + i).ToArgb() != -1) {
 									b |= 1 << i;
 								}

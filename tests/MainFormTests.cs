@@ -47,6 +47,10 @@ namespace VerticalFontMaker.Tests {
 				Zeros(3) + "0x02,",
 			};
 			Assert.Equal(expected, File.ReadAllLines(Path.Combine(folder, "strip.txt")));
+
+			// An image shorter than the symbol height is refused, and the font built before stays
+			Build(3, image).Dispose();
+			Assert.Equal(expected, File.ReadAllLines(Path.Combine(folder, "strip.txt")));
 			Directory.Delete(folder, true);
 		}
 
@@ -64,7 +68,8 @@ namespace VerticalFontMaker.Tests {
 			return string.Concat(System.Linq.Enumerable.Repeat("0x00,", count));
 		}
 
-		// Sets the height, presses Build and answers the Open dialog with the path, or cancels it when the path is null
+		// Sets the height, presses Build and answers the Open dialog with the path, or cancels it when the path is null;
+		// a message box that follows is closed with OK
 		static MainForm Build(int height, string path) {
 			MainForm form = new MainForm();
 			form.Show();
@@ -72,12 +77,12 @@ namespace VerticalFontMaker.Tests {
 			Timer timer = new Timer { Interval = 200 };
 			timer.Tick += delegate {
 				foreach (Form dialog in Application.OpenForms) {
-					if (!(dialog is MainForm)) {
-						timer.Stop();
-						if (path != null) {
-							Find<ComboBox>(dialog, c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+					if (!(dialog is MainForm) && dialog.Visible) {
+						ComboBox name = Find<ComboBox>(dialog, c => c.DropDownStyle == ComboBoxStyle.DropDown);
+						if (name != null && path != null) {
+							name.Text = path;
 						}
-						Find<Button>(dialog, b => b.Text == (path != null ? "Open" : "Cancel")).PerformClick();
+						Find<Button>(dialog, b => b.Text == (name == null ? "OK" : path != null ? "Open" : "Cancel")).PerformClick();
 						return;
 					}
 				}

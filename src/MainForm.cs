@@ -25,7 +25,7 @@ namespace VerticalFontMaker {
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			openFileDialog.InitialDirectory = Path.GetDirectoryName(Application.ExecutablePath);
 			openFileDialog.RestoreDirectory = true;
-			openFileDialog.Filter = string.Format("Image files (*.{0})|*.{0}", "png");
+			openFileDialog.Filter = "Image files (*.png)|*.png";
 			if (openFileDialog.ShowDialog() != DialogResult.OK) {
 				return;
 			}

@@ -55,10 +55,10 @@ namespace VerticalFontMaker {
 							// Преобразуем группу пикселей одной колонки в байт (установлены все не белые точки)
 							int b = 0;
 							for (int i = 0; i < 8; i++) {
-								// Only opaque pure white (ARGB -1) counts as empty, so transparent
+								// Only opaque pure white counts as empty, so transparent
 								// or near-white pixels set bits. Bit 0 is the top pixel of each
 								// 8-row band.
-								if (bitmap.GetPixel(x + xx, yy * 8 + i).ToArgb() != -1) {
+								if (bitmap.GetPixel(x + xx, yy * 8 + i).ToArgb() != Color.White.ToArgb()) {
 									b |= 1 << i;
 								}
 							}
